@@ -21,7 +21,7 @@ public class ShopListItem : MonoBehaviour
 
 		// Saved state uses key "shoplistitem_" plus itemIndex, so two items sharing an index share
 		// one unlocked flag; a missing key reads as 0, meaning locked.
-		available = (PlayerPrefs.GetInt ("shoplistitem_" + itemIndex, 0) == 1) ? true : false;
+		available = PlayerPrefs.GetInt ("shoplistitem_" + itemIndex, 0) == 1;
 
 		// With lockOnStart set, a saved unlock survives; without it the item always unlocks and
 		// saves 1.
